@@ -2,9 +2,7 @@ namespace GalbeLor.Visit.Model.ViewModel;
 /// <summary>
 /// Carries one row of the product return report: the document header, its discounts, integration
 /// fields and one returned product line. Amounts and many ids are strings here, so they are
-/// formatted values and must be parsed before any arithmetic. IadeMiktari has only a getter, so it
-/// can be set in its declaration or through the type's constructor, and code outside the type
-/// cannot assign it. A materializer that sets values through public setters will leave it null. Two
+/// formatted values and must be parsed before any arithmetic. Two
 /// discount sets follow each other: GenelIsk1 to GenelIsk3 and GenelIsk1Tutar to GenelIsk3Tutar.
 /// Their summaries are the same, so the property names are the only way to tell them apart, and a
 /// maintainer who maps them must go by the names. NetTutar and NetToplam also share the summary
@@ -305,5 +303,5 @@ public class VwProductReturnReport : ModelBase
     /// <summary>
     /// İade Edilen Miktar 
     /// </summary>
-    public string IadeMiktari { get; }
+    public string IadeMiktari { get; set; }
 }

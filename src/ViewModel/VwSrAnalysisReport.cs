@@ -43,14 +43,12 @@ public class VwSrAnalysisReport : ModelBase
     /// <summary>
     /// Ziyarete giden plasiyerin hangi lokalasyonda olduğu bilgisi
     /// </summary>
-    public bool MobilLatitude { get; set; }
+    public decimal MobilLatitude { get; set; }
 
     /// <summary>
-    /// Longitude flag that pairs with MobilLatitude. Both are bool here but decimal on VisitMaster
-    /// and VwVisitMaster, so this report cannot carry the coordinate values, and mapping from those
-    /// types needs an explicit conversion.
+    /// Longitude that pairs with MobilLatitude; both are decimal here, as they are on VisitMaster.
     /// </summary>
-    public bool MobilLongtitude { get; set; }
+    public decimal MobilLongtitude { get; set; }
 
     /// <summary>
     /// Hangi Aciklama ID si Olduğu Bilgisi 
