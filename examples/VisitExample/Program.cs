@@ -18,17 +18,13 @@ foreach (var (type, display) in Enum.GetValues<EVisitType>()
     Console.WriteLine($"   {(int)type} {display.GetName()}");
 
 Console.WriteLine("3. Validation before a record is added");
-bool Add(object record)
+void Add(object record)
 {
     var errors = new List<ValidationResult>();
     if (Validator.TryValidateObject(record, new ValidationContext(record), errors, validateAllProperties: true))
-    {
         db.Add(record);
-        return true;
-    }
     foreach (var error in errors)
         Console.WriteLine($"   refused {record.GetType().Name}: {error.ErrorMessage}");
-    return false;
 }
 Add(new VisitAciklama { Kodu = "", Aciklama = "Kodu boş" });
 
